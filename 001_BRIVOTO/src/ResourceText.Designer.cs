@@ -2150,4 +2150,20 @@ internal sealed class ResourceText {
     internal static string ResourceString527() {
         return ResourceManager().GetString(ResourceStrings.cjb(-1325911458), resourceCulture);
     }
+    
+    internal static string car() {
+        return ResourceManager().GetString("car", resourceCulture);
+    }
+    
+    internal static string bnz() {
+        return ResourceManager().GetString("bnz", resourceCulture);
+    }
+    
+    internal static string StopText() {
+        return ResourceManager().GetString("StopText", resourceCulture);
+    }
+    
+    internal static string IdText() {
+        return ResourceManager().GetString("IdText", resourceCulture);
+    }
 }
