@@ -130,7 +130,7 @@ namespace BRIVOTO
             this.selectAllLabel = new ComponentFactory.Krypton.Toolkit.KryptonWrapLabel();
             this.deselectAllLabel = new ComponentFactory.Krypton.Toolkit.KryptonWrapLabel();
             this.separatorLabel = new ComponentFactory.Krypton.Toolkit.KryptonWrapLabel();
-            this.listHeaderLayout = new BRIVOTO.GridLayoutPanel();
+            this.listHeaderLayout = new ContentTableLayout();
             this.selectDirectoryLabel = new ComponentFactory.Krypton.Toolkit.KryptonWrapLabel();
             this.deepSearchLabel = new ComponentFactory.Krypton.Toolkit.KryptonWrapLabel();
             this.progressBar = new BRIVOTO.ScanProgressBar();
@@ -138,8 +138,8 @@ namespace BRIVOTO
             this.greenButton = new WpfButtons.GreenButton();
             this.purpleButtonHost = new System.Windows.Forms.Integration.ElementHost();
             this.purpleButton = new WpfButtons.PurpleButton();
-            this.summaryLayout = new BRIVOTO.GridLayoutPanel();
-            this.summaryHeader = new BRIVOTO.HeaderTable();
+            this.summaryLayout = new ContentTableLayout();
+            this.summaryHeader = new NoWheelFlowPanel();
             this.summaryPictureBox = new System.Windows.Forms.PictureBox();
             this.summaryValueLabel = new System.Windows.Forms.Label();
             this.summaryDetailLabel = new System.Windows.Forms.Label();
