@@ -21,7 +21,7 @@ namespace BrightIdeasSoftware
         private string _checkedAspectName;
         private bool _filling;
 
-        public enum ColumnSelectBehaviour { None, InlineMenu, Submenu, ModelDialog }
+        public enum ColumnSelectBehaviour { None }
 
         public List<OLVColumn> AllColumns { get; } = new List<OLVColumn>();
         public Color AlternateRowBackColor { get; set; }

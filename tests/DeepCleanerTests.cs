@@ -60,7 +60,7 @@ public sealed class DeepCleanerTests : IDisposable
         Assert.Equal(thumbs, row.C_D);
         Assert.Equal("thumbCacheCheckBox", row.Random);
         Assert.Equal(2048, row.Bytes);
-        Assert.Equal(FileSweep.SizeText(2048), row.Space);
+        Assert.Equal("2 KB", row.Space);
         Assert.True(row.Expand);
     }
 
@@ -90,7 +90,7 @@ public sealed class DeepCleanerTests : IDisposable
         Assert.True(File.Exists(kept));
         var row = Assert.Single(history);
         Assert.Equal(thumbs, row.C_D);
-        Assert.Equal(FileSweep.SizeText(300), row.Space);
+        Assert.Equal("300 B", row.Space);
         Assert.Equal(when.ToString("g"), row.Date);
     }
 
