@@ -161,11 +161,7 @@ internal static class PcScan
 
     private static IEnumerable<FileInfo> Files(string root, string folder, string pattern)
     {
-        if (string.IsNullOrEmpty(root))
-        {
-            return Enumerable.Empty<FileInfo>();
-        }
-        var path = Path.Combine(root, folder.Replace('\\', Path.DirectorySeparatorChar));
+        var path = FileSweep.Under(root, folder);
         return Directory.Exists(path) ? FileSweep.Files(path, pattern) : Enumerable.Empty<FileInfo>();
     }
 

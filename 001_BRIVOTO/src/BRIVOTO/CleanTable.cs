@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 
 namespace BRIVOTO
 {
@@ -27,10 +26,7 @@ namespace BRIVOTO
         /// <summary>The full folder, or null when the environment does not name the root.</summary>
         public string Resolve()
         {
-            var root = Environment.GetEnvironmentVariable(Root);
-            return string.IsNullOrEmpty(root)
-                ? null
-                : Path.Combine(root, Folder.Replace('\\', Path.DirectorySeparatorChar));
+            return FileSweep.Under(Environment.GetEnvironmentVariable(Root), Folder);
         }
     }
 

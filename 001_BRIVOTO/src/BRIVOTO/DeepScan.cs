@@ -80,8 +80,9 @@ namespace BRIVOTO
                 var stopped = false;
                 foreach (var file in FileSweep.Files(row.C_D, row.Pattern).ToList())
                 {
-                    if (stopped = !onFile(file.FullName, index))
+                    if (!onFile(file.FullName, index))
                     {
+                        stopped = true;
                         break;
                     }
                     freed += FileSweep.Delete(file);
