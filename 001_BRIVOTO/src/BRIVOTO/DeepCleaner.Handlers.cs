@@ -166,7 +166,7 @@ namespace BRIVOTO
                 {
                     var option = (KryptonCheckBox)field.GetValue(this);
                     _options.Add(option, location);
-                    _optionTips.SetToolTip(option, option.Text);
+                    OptionTextChanged(option, EventArgs.Empty);
                 }
             }
             _sections = new Dictionary<KryptonWrapLabel, KryptonPanel>
@@ -183,7 +183,6 @@ namespace BRIVOTO
             _history = DeepScan.LoadHistory(_historyFile);
             historyListView.SetObjects(_history);
             ShowWork(false);
-            successLabel.Visible = false;
             SyncSelectAll();
         }
 
