@@ -65,6 +65,19 @@ public sealed class DeepCleanerTests : IDisposable
     }
 
     [Fact]
+    public void ScanCountsAFileUnderTwoCheckedOptionsOnce()
+    {
+        var cache = Locations("clearInternetExplorerCheckBox")[0].C_D;
+        Put(cache, "page.htm", 1000);
+        Put(Path.Combine(cache, "Low"), "low.htm", 24);
+
+        var found = DeepScan.Scan(Locations("clearInternetExplorerCheckBox", "appDnsCacheCheckBox"), (file, index) => true);
+
+        Assert.Equal(1024, found.Sum(row => row.Bytes));
+        Assert.Equal("clearInternetExplorerCheckBox", Assert.Single(found).Random);
+    }
+
+    [Fact]
     public void ScanStopsWhenCancelled()
     {
         Put(Locations("thumbCacheCheckBox")[0].C_D, "thumbcache_32.db", 10);

@@ -33,11 +33,13 @@ namespace BRIVOTO
     internal static class DeepScan
     {
         /// <summary>
-        /// Sizes the files of each location; the locations that hold some come back, checked.
+        /// Sizes the files of each location; the locations that hold some come back, checked. A file
+        /// that lies under two locations counts once, for the first.
         /// </summary>
         internal static List<CleanRow> Scan(IEnumerable<CleanRow> locations, Func<string, int, bool> onFile)
         {
             var found = new List<CleanRow>();
+            var counted = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             var index = -1;
             foreach (var row in locations)
             {
@@ -52,6 +54,10 @@ namespace BRIVOTO
                     if (!onFile(file.FullName, index))
                     {
                         return found;
+                    }
+                    if (!counted.Add(file.FullName))
+                    {
+                        continue;
                     }
                     row.Bytes += file.Length;
                     files++;
